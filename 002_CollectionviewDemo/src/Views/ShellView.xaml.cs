@@ -1,0 +1,65 @@
+using CollectionviewDemo.ViewModels;
+using Syncfusion.XForms.Buttons;
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace CollectionviewDemo.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ShellView : ContentPage
+    {
+        public List<string> CurrentNavList { get; set; } = new List<string>();
+        public List<SfSegmentItem> NavCollection { get; set; } = new List<SfSegmentItem>();
+
+        protected override void OnAppearing()
+        {
+            // The handler is added on every appearance, so a page that appears twice runs each tab
+            // change more than once.
+            customNavigationBar.CustomSegmented.SelectionChanged += async (sender, e) =>
+            {
+                // The short delay lets the segment control finish its own selection update before
+                // the grid and title change.
+                await Task.Delay(10);
+                // Only the second tab uses two columns; every other tab falls back to one.
+                collectionView.CustSpan = 1;
+                if (e.NewIndex == 1)
+                    collectionView.CustSpan = 2;
+
+                try
+                {
+                    // An index past the end of CurrentNavList throws here and is swallowed,
+                    // leaving the old title in place.
+                    customNavigationBar.TitleLabel.Text = CurrentNavList[e.NewIndex];
+                    // Long category names are shortened to the forms that ChangeNav matches, so
+                    // both spellings must stay in step.
+                    if (customNavigationBar.TitleLabel.Text == "Men's Stitched Outfit")
+                        customNavigationBar.TitleLabel.Text = "M Stitched";
+                    else if (customNavigationBar.TitleLabel.Text == "Men's Cotton")
+                        customNavigationBar.TitleLabel.Text = "M Cotton";
+                    else if (customNavigationBar.TitleLabel.Text == "Men's Lawn")
+                        customNavigationBar.TitleLabel.Text = "M Lawn";
+                    else if (customNavigationBar.TitleLabel.Text == "Women's Stitched Outfit")
+                        customNavigationBar.TitleLabel.Text = "W Stitched";
+                    else if (customNavigationBar.TitleLabel.Text == "Women's Cotton")
+                        customNavigationBar.TitleLabel.Text = "W Cotton";
+                    else if (customNavigationBar.TitleLabel.Text == "Women's Lawn")
+                        customNavigationBar.TitleLabel.Text = "W Lawn";
+                }
+                catch(Exception ex)
+                {
+
+                }
+
+                // The binding context must be a ShellViewModel, or the ChangeNav call fails.
+                var viewModel = BindingContext as ShellViewModel;
+
+                viewModel.ChangeNav(customNavigationBar.TitleLabel.Text);
+
+            };
+        }
+    }
+}

@@ -1,0 +1,122 @@
+using CollectionviewDemo.Data;
+using Models;
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace CollectionviewDemo.Data
+{
+    /// <summary>
+    /// Every call runs the Database work on a thread-pool task, so the calling thread is not
+    /// blocked while lists are built.
+    /// </summary>
+    public class Repository : IRepository
+    {
+        Database db;
+        ObservableCollection<AllProductModel> Collection;
+        public Repository()
+        {
+            db = new Database();
+        }
+        public async Task<List<string>> GetMajorNavCatagories()
+        {
+            return await Task.Run(() => {
+                
+                // Copying into a new list means callers can change the result without touching
+                // what Database returned.
+                List<string> MajorNavCatagories = new List<string>(db.GetMajorNavCatagories());
+                return MajorNavCatagories;
+            });
+        }
+
+        public async Task<List<string>> GetMajorClothCatagories()
+        {
+            return await Task.Run(() => {
+                
+                List<string> MajorClothCatagory = new List<string>(db.GetMajorClothCatagories());
+                return MajorClothCatagory;
+            });
+        }
+
+        public async Task<List<string>> GetWomenClothNavCatagories()
+        {
+            return await Task.Run(() => {
+                    List<string> WomenClothCatagory = new List<string>(db.GetWomenClothNavCatagories());
+                return WomenClothCatagory;
+            });
+        }
+
+        public async Task<List<string>> GetMenClothNavCatagories()
+        {
+            return await Task.Run(() => {
+                
+                List<string> MenClothCatagory = new List<string>(db.GetMenClothNavCatagories());
+                return MenClothCatagory;
+            });
+        }
+        public async Task<List<string>> GetMenStitchedNavCatagories()
+        {
+            return await Task.Run(() => {
+                
+                List<string> MenStitchedNavCatagories = new List<string>(db.GetMenStitchedNavCatagories());
+                return MenStitchedNavCatagories;
+            });
+        }
+        public async Task<List<string>> GetWomenStitchedNavCatagories()
+        {
+            return await Task.Run(() => {
+                
+                List<string> WomenStitchedNavCatagories = new List<string>(db.GetWomenStitchedNavCatagories());
+                return WomenStitchedNavCatagories;
+            });
+        }
+        /// <summary>
+        /// count is the number of products to skip, so paging goes 0, 8, 16, and so on. Past the
+        /// end the result is an empty collection.
+        /// </summary>
+        public async Task<ObservableCollection<AllProductModel>> GetAllProductsAsyc(int count)
+        {
+            return await Task.Run(() =>
+            {
+                // The Collection field is replaced on each call, so it holds only the latest page
+                // or search source.
+                Collection = new ObservableCollection<AllProductModel>(db.GETCollection().Skip(count).Take(8).ToList());
+                return Collection;
+            });
+        }
+        public async Task<ObservableCollection<AllProductModel>> GetSearchedResult(string searchText)
+        {
+            var localCollection = new ObservableCollection<AllProductModel>();
+            // Both sides are lowercased, so "Shirt" matches a search for "shi". A null searchText
+            // throws here, before any task starts.
+            var search = searchText.ToLower();
+            return await Task.Run(() =>
+            {
+                Collection = db.GETCollection();
+                // Products whose Name is null make this filter throw.
+                localCollection = new ObservableCollection<AllProductModel>(Collection.Where(m => m.Name.ToLower().Contains(search)).ToList());
+                return localCollection;
+            });
+        }
+         public async Task<List<string>> GetSearchSuggestions(string searchText)
+        {
+            var localCollection = new ObservableCollection<AllProductModel>();
+            List<string> names=new List<string>();
+            var search = searchText.ToLower();
+            return await Task.Run(() =>
+            {
+                Collection = db.GETCollection();
+                // Only the first five matches in collection order are kept. An empty search text
+                // matches every name.
+                localCollection = new ObservableCollection<AllProductModel>(Collection.Where(m => m.Name.ToLower().Contains(search)).ToList().Take(5).ToList());
+                foreach (var e in localCollection)
+                {
+                    names.Add(e.Name);
+                }
+                return names;
+            });
+        }
+    }
+}
