@@ -1,0 +1,8 @@
+// Stand-in for Syncfusion's segment item (Syncfusion.Buttons.XForms): one entry of the segmented bar.
+namespace Syncfusion.XForms.Buttons
+{
+    public class SfSegmentItem
+    {
+        public string Text { get; set; }
+    }
+}
