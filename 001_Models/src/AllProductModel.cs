@@ -29,5 +29,6 @@ namespace Models
         public bool IsDiscount { get; set; }
         public string Detail { get; set; }
         public double Price { get; set; }
+        public int PackOf { get; set; }
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for Syncfusion's segment item (Syncfusion.Buttons.XForms): one entry of the segmented bar.
+// Stand-in for Syncfusion's segment item (Syncfusion.Buttons.XForms), which the registry does not
+// serve: one entry of the segmented bar.
 namespace Syncfusion.XForms.Buttons
 {
     public class SfSegmentItem

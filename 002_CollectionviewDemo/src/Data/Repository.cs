@@ -72,7 +72,7 @@ namespace CollectionviewDemo.Data
             foreach (var x in dataObj)
             {
                 // Contains is case-sensitive and ordinal; a null searchText throws here.
-                if (x.Title.Contains(searchText))
+                if (x.Name.Contains(searchText))
                     SendList.Add(x);
             }
 
@@ -89,8 +89,8 @@ namespace CollectionviewDemo.Data
             foreach (var x in dataObj)
             {
                 // Duplicate titles are returned once per matching product.
-                if (x.Title.Contains(searchText))
-                    list.Add(x.Title);
+                if (x.Name.Contains(searchText))
+                    list.Add(x.Name);
             }
 
             return await Task.FromResult(list);

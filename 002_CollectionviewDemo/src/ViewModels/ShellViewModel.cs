@@ -209,7 +209,7 @@ namespace CollectionviewDemo.ViewModels
                     AllProducts = new ObservableCollection<AllProductModel>();
                     foreach (var x in dataObj)
                     {
-                        if (x.Image == "mensCottonSemiStitch")
+                        if (x.ImageUrl == "mensCottonSemiStitch")
                             AllProducts.Add(x);
                     }
                 }
@@ -220,7 +220,7 @@ namespace CollectionviewDemo.ViewModels
                     AllProducts = new ObservableCollection<AllProductModel>();
                     foreach (var x in dataObj)
                     {
-                        if (x.Image == "womensCottonSemiStitch")
+                        if (x.ImageUrl == "womensCottonSemiStitch")
                             AllProducts.Add(x);
                     }
                 }
@@ -231,7 +231,7 @@ namespace CollectionviewDemo.ViewModels
                     AllProducts = new ObservableCollection<AllProductModel>();
                     foreach (var x in dataObj)
                     {
-                        if (x.Image == "womensLawnOutfit")
+                        if (x.ImageUrl == "womensLawnOutfit")
                             AllProducts.Add(x);
                     }
                 }
@@ -242,7 +242,7 @@ namespace CollectionviewDemo.ViewModels
                     AllProducts = new ObservableCollection<AllProductModel>();
                     foreach (var x in dataObj)
                     {
-                        if (x.Image == "mensLawn")
+                        if (x.ImageUrl == "mensLawn")
                             AllProducts.Add(x);
                     }
                 }
@@ -253,7 +253,7 @@ namespace CollectionviewDemo.ViewModels
                     AllProducts = new ObservableCollection<AllProductModel>();
                     foreach (var x in dataObj)
                     {
-                        if (x.Image == "mensStitchedOutfit")
+                        if (x.ImageUrl == "mensStitchedOutfit")
                             AllProducts.Add(x);
                     }
                 }
@@ -264,7 +264,7 @@ namespace CollectionviewDemo.ViewModels
                     AllProducts = new ObservableCollection<AllProductModel>();
                     foreach (var x in dataObj)
                     {
-                        if (x.Image == "womensStitchedOutfit")
+                        if (x.ImageUrl == "womensStitchedOutfit")
                             AllProducts.Add(x);
                     }
                 }

@@ -15,6 +15,18 @@ namespace CollectionviewDemo.Views
         public List<string> CurrentNavList { get; set; } = new List<string>();
         public List<SfSegmentItem> NavCollection { get; set; } = new List<SfSegmentItem>();
 
+        public ShellView()
+        {
+            InitializeComponent();
+            var viewModel = new ShellViewModel();
+            viewModel.IntializeValues();
+            BindingContext = viewModel;
+            CurrentNavList = viewModel.NavCollection;
+            foreach (var entry in CurrentNavList)
+                NavCollection.Add(new SfSegmentItem { Text = entry });
+            customNavigationBar.CustomSegmented.ItemsSource = NavCollection;
+        }
+
         protected override void OnAppearing()
         {
             // The handler is added on every appearance, so a page that appears twice runs each tab
@@ -60,6 +72,16 @@ namespace CollectionviewDemo.Views
                 viewModel.ChangeNav(customNavigationBar.TitleLabel.Text);
 
             };
+        }
+
+        private void SearchTextChanged(object sender, TextChangedEventArgs e)
+        {
+            (BindingContext as ShellViewModel).SearchTextChangedCommand.Execute(e.NewTextValue);
+        }
+
+        private void SearchButtonPressed(object sender, EventArgs e)
+        {
+            (BindingContext as ShellViewModel).SearchQuery();
         }
     }
 }
