@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using CollectionviewDemo.Renderers;
+using Models;
 using PhoneStandIn;
 using Syncfusion.XForms.Buttons;
 using Xamarin.Forms;
@@ -23,6 +24,12 @@ namespace CollectionviewDemo.Tests
         public CustomNavigationBar NavigationBar => Page.FindByName<CustomNavigationBar>("customNavigationBar");
 
         public StaggeredCollectionView Products => Page.FindByName<StaggeredCollectionView>("collectionView");
+
+        public SearchBar SearchBar => Page.FindByName<SearchBar>("searchBar");
+
+        public string[] Suggestions => Page.FindByName<CollectionView>("searchList").ItemsSource.Cast<string>().ToArray();
+
+        public string[] Names => Products.ItemsSource.Cast<AllProductModel>().Select(p => p.Name).ToArray();
 
         public string[] Segments => NavigationBar.CustomSegmented.ItemsSource.Cast<SfSegmentItem>().Select(s => s.Text).ToArray();
 

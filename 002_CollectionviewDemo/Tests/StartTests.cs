@@ -1,5 +1,4 @@
 using System.Linq;
-using Models;
 using Xunit;
 
 namespace CollectionviewDemo.Tests
@@ -12,9 +11,8 @@ namespace CollectionviewDemo.Tests
             var app = new Driver();
 
             Assert.Equal(new[] { "Hottest", "New Arrivals", "Women's Clothing", "Men's Clothing" }, app.Segments);
-            var names = app.Products.ItemsSource.Cast<AllProductModel>().Select(p => p.Name).ToList();
-            Assert.Equal(20, names.Count);
-            Assert.Equal("Aksohay - Black N Mustard", names.First());
+            Assert.Equal(20, app.Names.Length);
+            Assert.Equal("Aksohay - Black N Mustard", app.Names.First());
         }
     }
 }

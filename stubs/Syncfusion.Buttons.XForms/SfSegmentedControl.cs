@@ -1,6 +1,6 @@
 // Stand-in for Syncfusion's segmented control (Syncfusion.Buttons.XForms), which the registry does
-// not serve. It holds its segments; picking one (setting SelectedIndex to another index) raises
-// SelectionChanged. No segment is drawn.
+// not serve. It holds its segments; picking one (setting SelectedIndex) raises SelectionChanged.
+// No segment is drawn.
 using System;
 using System.Collections;
 using Xamarin.Forms;
@@ -19,7 +19,7 @@ namespace Syncfusion.XForms.Buttons
 
     public class SfSegmentedControl : View
     {
-        int _selectedIndex = -1;
+        int _selectedIndex;
 
         public event EventHandler<SelectionChangedEventArgs> SelectionChanged;
 
@@ -30,8 +30,6 @@ namespace Syncfusion.XForms.Buttons
             get { return _selectedIndex; }
             set
             {
-                if (value == _selectedIndex)
-                    return;
                 _selectedIndex = value;
                 SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(value));
             }

@@ -45,12 +45,33 @@ namespace CollectionviewDemo.ViewModels
 
         public Command ItemTresholdReachedCommand { get; set; }
         public Command RefreshCommand { get; set; }
-        public ObservableCollection<AllProductModel> AllProducts { get; set; } = new ObservableCollection<AllProductModel>();
-        public List<string> NavCollection { get; set; } = new List<string>();
+        private ObservableCollection<AllProductModel> _allProducts = new ObservableCollection<AllProductModel>();
+        public ObservableCollection<AllProductModel> AllProducts
+        {
+            get { return _allProducts; }
+            set { _allProducts = value; OnPropertyChanged(nameof(AllProducts)); }
+        }
 
-        public bool IsRefreshing { get; set; }
+        private List<string> _navCollection = new List<string>();
+        public List<string> NavCollection
+        {
+            get { return _navCollection; }
+            set { _navCollection = value; OnPropertyChanged(nameof(NavCollection)); }
+        }
 
-        public List<string> SearchList { get; set; } = new List<string>();
+        private bool _isRefreshing;
+        public bool IsRefreshing
+        {
+            get { return _isRefreshing; }
+            set { _isRefreshing = value; OnPropertyChanged(nameof(IsRefreshing)); }
+        }
+
+        private List<string> _searchList = new List<string>();
+        public List<string> SearchList
+        {
+            get { return _searchList; }
+            set { _searchList = value; OnPropertyChanged(nameof(SearchList)); }
+        }
 
         public string SearchText { get; set; }
 
@@ -71,7 +92,12 @@ namespace CollectionviewDemo.ViewModels
             }
         }
 
-        public bool IsBusy { get; set; }
+        private bool _isBusy;
+        public bool IsBusy
+        {
+            get { return _isBusy; }
+            set { _isBusy = value; OnPropertyChanged(nameof(IsBusy)); }
+        }
 
         /// <summary>
         /// Commands are created here rather than in the constructor, so they stay null until this
@@ -110,8 +136,8 @@ namespace CollectionviewDemo.ViewModels
             // assigned.
             AllProducts.Clear();
 
-            // A new collection instance is assigned without a change notification, so the view
-            // only sees it if it reads the property again.
+            // A new collection instance is assigned, and the change notification hands it to the
+            // view.
             AllProducts = await repo.GetAllProductsAsyc(20);
 
             NavCollection = await repo.GetMajorNavCatagories();

@@ -19,10 +19,21 @@ namespace CollectionviewDemo.Views
         {
             InitializeComponent();
             var viewModel = new ShellViewModel();
+            // The segmented bar follows the view model's entries whenever they change.
+            viewModel.PropertyChanged += (sender, e) =>
+            {
+                if (e.PropertyName == nameof(ShellViewModel.NavCollection))
+                    ShowNavCollection(viewModel.NavCollection);
+            };
             viewModel.IntializeValues();
             BindingContext = viewModel;
-            CurrentNavList = viewModel.NavCollection;
-            foreach (var entry in CurrentNavList)
+        }
+
+        private void ShowNavCollection(List<string> entries)
+        {
+            CurrentNavList = entries;
+            NavCollection = new List<SfSegmentItem>();
+            foreach (var entry in entries)
                 NavCollection.Add(new SfSegmentItem { Text = entry });
             customNavigationBar.CustomSegmented.ItemsSource = NavCollection;
         }

@@ -1,0 +1,28 @@
+using Xunit;
+
+namespace CollectionviewDemo.Tests
+{
+    public class SearchTests
+    {
+        readonly Driver _app = new Driver();
+
+        [Fact]
+        public void Typing_suggests_the_titles_containing_the_text_in_the_same_case()
+        {
+            Driver.Run(() => _app.SearchBar.Text = "yellow");
+            Assert.Empty(_app.Suggestions);
+
+            Driver.Run(() => _app.SearchBar.Text = "Yellow");
+            Assert.Equal(new[] { "Republic - Yellow" }, _app.Suggestions);
+        }
+
+        [Fact]
+        public void The_search_button_shows_the_products_whose_titles_contain_the_text()
+        {
+            Driver.Run(() => _app.SearchBar.Text = "Republic");
+            Driver.Run(_app.SearchBar.OnSearchButtonPressed);
+
+            Assert.Equal(new[] { "Republic - Amber", "Republic - Violet", "Republic - Amber", "Republic - Yellow" }, _app.Names);
+        }
+    }
+}
