@@ -53,7 +53,6 @@ namespace Syncfusion.SfNavigationDrawer.XForms
         View Adopt(View child)
         {
             child.Parent = this;
-            SetInheritedBindingContext(child, BindingContext);
             return child;
         }
 

@@ -26,10 +26,7 @@ namespace Syncfusion.XForms.TabView
             Items.CollectionChanged += (sender, e) =>
             {
                 foreach (SfTabItem item in e.NewItems)
-                {
                     item.Parent = this;
-                    SetInheritedBindingContext(item, BindingContext);
-                }
             };
         }
 
@@ -76,7 +73,6 @@ namespace Syncfusion.XForms.TabView
             {
                 _content = value;
                 value.Parent = this;
-                SetInheritedBindingContext(value, BindingContext);
             }
         }
 
