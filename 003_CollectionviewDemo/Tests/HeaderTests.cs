@@ -7,6 +7,9 @@ namespace CollectionviewDemo.Tests
 {
     public class HeaderTests
     {
+        /// <summary>The category button the platform makes from the bar's own ItemTemplate.</summary>
+        static SfButton CategoryButton(CollectionView bar, string category) => (SfButton)((StackLayout)bar.ItemView(category)).Children[0];
+
         [Fact]
         public void Menu_button_expands_the_header_to_show_the_category_bar_and_collapses_it_again()
         {
@@ -39,7 +42,7 @@ namespace CollectionviewDemo.Tests
             var bar = page.FindByName<CollectionView>("BottomNav");
             SfButton Click(string category)
             {
-                var button = (SfButton)((StackLayout)bar.ItemView(category)).Children[0];
+                var button = CategoryButton(bar, category);
                 Driver.Run(button.SendClicked);
                 return button;
             }
@@ -71,9 +74,7 @@ namespace CollectionviewDemo.Tests
         {
             var page = Driver.Start();
             var bar = page.FindByName<CollectionView>("BottomNav");
-            var button = (SfButton)((StackLayout)bar.ItemView(category)).Children[0];
-
-            Driver.Run(button.SendClicked);
+            Driver.Run(CategoryButton(bar, category).SendClicked);
 
             Assert.Equal(new[] { "All", "Clothes", "Jewelery", "Shoes" }, bar.Strings());
         }
