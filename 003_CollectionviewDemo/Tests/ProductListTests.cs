@@ -1,4 +1,5 @@
 using System.Linq;
+using Syncfusion.SfAutoComplete.XForms;
 using Xamarin.Forms;
 using Xunit;
 
@@ -40,15 +41,31 @@ namespace CollectionviewDemo.Tests
         }
 
         [Fact]
-        public void Pull_to_refresh_shows_the_first_page_again_and_stops_the_spinner()
+        public void Showing_the_first_page_again_stops_the_spinner_and_turns_paging_back_on()
         {
             var refresh = (RefreshView)_page.FindByName<ContentView>("Body").Content;
-            Driver.Run(Products.SendRemainingItemsThresholdReached);
+            var search = _page.FindByName<StackLayout>("Header").Descendants().OfType<SfAutoComplete>().Single();
 
+            PageToTheEnd();
             Driver.Run(() => refresh.IsRefreshing = true);
-
             Assert.Equal(8, Count());
+            Assert.Equal(1, Products.RemainingItemsThreshold);
             Assert.False(refresh.IsRefreshing);
+
+            PageToTheEnd();
+            Driver.Run(() => search.Text = "nothing like this");
+            Driver.Run(search.SendCompleted);
+            Driver.Run(() => search.Text = "");
+            Assert.Equal(8, Count());
+            Assert.Equal(1, Products.RemainingItemsThreshold);
+        }
+
+        void PageToTheEnd()
+        {
+            for (var page = 0; page < 4; page++)
+                Driver.Run(Products.SendRemainingItemsThresholdReached);
+            Assert.Equal(26, Count());
+            Assert.Equal(-1, Products.RemainingItemsThreshold);
         }
     }
 }

@@ -157,6 +157,7 @@ namespace CollectionviewDemo.ViewModels
                         // IsRefreshing is reset only when data arrives. If the fetch returns null,
                         // a pull-to-refresh spinner stays on.
                         IsRefreshing = false;
+                        ItemTreshold = 1;
                     }
              
             }
@@ -164,8 +165,7 @@ namespace CollectionviewDemo.ViewModels
         public async void Refresh()
         {
             // Clearing before the fetch makes the offset 0, so refresh reloads from the first
-            // page. It does not reset ItemTreshold, so paging stays off after the end has been
-            // reached once.
+            // page, and ItemTreshold goes back to 1 so paging works again after the end was reached.
             AllProducts.Clear();
             ObservableCollection<AllProductModel> AllItems = await repository.GetAllProductsAsyc(AllProducts.Count);
 
@@ -177,6 +177,7 @@ namespace CollectionviewDemo.ViewModels
                 }
 
                 IsRefreshing = false;
+                ItemTreshold = 1;
             }
         }
         public async void UpdateSearchList() {
