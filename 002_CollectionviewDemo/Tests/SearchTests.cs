@@ -24,5 +24,17 @@ namespace CollectionviewDemo.Tests
 
             Assert.Equal(new[] { "Republic - Amber", "Republic - Violet", "Republic - Amber", "Republic - Yellow" }, _app.Names);
         }
+
+        [Fact]
+        public void Clearing_the_box_after_a_search_brings_all_products_back()
+        {
+            Driver.Run(() => _app.SearchBar.Text = "Republic");
+            Driver.Run(_app.SearchBar.OnSearchButtonPressed);
+            Assert.Equal(4, _app.Names.Length);
+
+            Driver.Run(() => _app.SearchBar.Text = "");
+
+            Assert.Equal(20, _app.Names.Length);
+        }
     }
 }

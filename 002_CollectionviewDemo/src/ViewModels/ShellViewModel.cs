@@ -38,8 +38,8 @@ namespace CollectionviewDemo.ViewModels
 
             viewModel.UpdateSearchList();
 
-            // A null search text means the box was cleared, so the full list is reloaded.
-            if (viewModel.SearchText == null)
+            // An empty search text means the box was cleared, so the full list is reloaded.
+            if (string.IsNullOrEmpty(viewModel.SearchText))
                 viewModel.Refresh();
         });
 
