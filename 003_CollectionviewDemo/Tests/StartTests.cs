@@ -1,7 +1,5 @@
 using System.Linq;
-using CollectionviewDemo;
 using Models;
-using PhoneStandIn;
 using Xamarin.Forms;
 using Xunit;
 
@@ -15,7 +13,7 @@ namespace CollectionviewDemo.Tests
         [Fact]
         public void Start_shows_the_first_page_and_the_top_categories()
         {
-            var page = Phone.Start(() => new App()).MainPage;
+            var page = Driver.Start();
 
             var products = page.FindByName<CollectionView>("CustomCollectionView");
             Assert.Equal(new[] { "All", "Clothes", "Jewelery", "Shoes" }, page.FindByName<CollectionView>("BottomNav").ItemsSource.Cast<string>());
