@@ -22,6 +22,12 @@ namespace CollectionviewDemo.Tests
             Assert.Equal(1, _app.Products.CustSpan);
             Assert.Equal("M Lawn", _app.NavigationBar.TitleLabel.Text);
             Assert.Equal(new[] { "Republic - Yellow" }, _app.Names);
+
+            // The page is left and shown again: a segment picked then is handled once.
+            Driver.Run(() => { _app.Page.SendDisappearing(); _app.Page.SendAppearing(); });
+            Pick(1);
+            Assert.Equal("M Cotton", _app.NavigationBar.TitleLabel.Text);
+            Assert.Equal(new[] { "Aksohay - Maroon" }, _app.Names);
         }
 
         [Fact]

@@ -16,6 +16,12 @@ namespace CollectionviewDemo.Tests
                 Assert.Equal(threshold, _app.Products.RemainingItemsThreshold);
                 Assert.Equal(count, _app.Names.Length);
             }
+
+            // A category shows only its own products, and scrolling adds none from another.
+            Driver.Run(() => _app.NavigationBar.CustomSegmented.SelectedIndex = 1);
+            Driver.Run(() => _app.NavigationBar.CustomSegmented.SelectedIndex = 3);
+            Driver.Run(_app.Products.SendRemainingItemsThresholdReached);
+            Assert.Equal(new[] { "Republic - Yellow" }, _app.Names);
         }
 
         [Fact]

@@ -35,6 +35,12 @@ namespace CollectionviewDemo.Tests
             Driver.Run(() => _app.SearchBar.Text = "");
 
             Assert.Equal(20, _app.Names.Length);
+
+            Driver.Run(() => _app.SearchBar.Text = "Republic");
+            Driver.Run(_app.SearchBar.OnSearchButtonPressed);
+            Driver.Run(() => _app.SearchBar.Text = null);
+
+            Assert.Equal(20, _app.Names.Length);
         }
     }
 }

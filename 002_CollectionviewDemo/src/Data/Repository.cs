@@ -71,8 +71,9 @@ namespace CollectionviewDemo.Data
             ObservableCollection<AllProductModel> SendList = new ObservableCollection<AllProductModel>();
             foreach (var x in dataObj)
             {
-                // Contains is case-sensitive and ordinal; a null searchText throws here.
-                if (x.Name.Contains(searchText))
+                // Contains is case-sensitive and ordinal; a null searchText (a cleared box) is
+                // taken as empty.
+                if (x.Name.Contains(searchText ?? ""))
                     SendList.Add(x);
             }
 
@@ -89,7 +90,7 @@ namespace CollectionviewDemo.Data
             foreach (var x in dataObj)
             {
                 // Duplicate titles are returned once per matching product.
-                if (x.Name.Contains(searchText))
+                if (x.Name.Contains(searchText ?? ""))
                     list.Add(x.Name);
             }
 

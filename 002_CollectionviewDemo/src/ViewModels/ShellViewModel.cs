@@ -182,10 +182,12 @@ namespace CollectionviewDemo.ViewModels
 
             // Fetching threshold + 1 items and comparing counts adds the last item only when the
             // source has more than is shown; for example, with 20 shown and a threshold of 10,
-            // Take(11) returns 11, so nothing is added.
+            // Take(11) returns 11, so nothing is added. A category or search shows other products
+            // than the start of the list, so nothing is added to it.
             var x = await repo.GetAllProductsAsyc(ItemTreshold + 1);
 
-            if (x.Count > AllProducts.Count)
+            if (x.Count > AllProducts.Count
+                && x.Take(AllProducts.Count).Select(p => p.ImageUrl).SequenceEqual(AllProducts.Select(p => p.ImageUrl)))
             {
                 AllProducts.Add(x.Last());
             }
@@ -209,7 +211,9 @@ namespace CollectionviewDemo.ViewModels
                 // Both full and short names are accepted, because the title may have been
                 // shortened by the shell view.
                 if (val == "Women's Clothing")
-                    NavCollection = await repo.GetMajorClothCatagories();
+                    NavCollection = await repo.GetWomenClothNavCatagories();
+                else if (val == "Men's Clothing")
+                    NavCollection = await repo.GetMenClothNavCatagories();
                 else if (val == "New Arrivals")
                     NavCollection = await repo.GetMajorClothCatagories();
                 else if (val == "Women's Cotton" || val == "W Cotton")
@@ -239,7 +243,7 @@ namespace CollectionviewDemo.ViewModels
                             AllProducts.Add(x);
                     }
                 }
-                else if (val == "W Cotton")
+                else if (val == "Women's Cotton" || val == "W Cotton")
                 {
                     var dataObj = await repo.GetAllProductsAsyc(int.MaxValue);
 
@@ -250,7 +254,7 @@ namespace CollectionviewDemo.ViewModels
                             AllProducts.Add(x);
                     }
                 }
-                else if (val == "W Lawn")
+                else if (val == "Women's Lawn" || val == "W Lawn")
                 {
                     var dataObj = await repo.GetAllProductsAsyc(int.MaxValue);
 
@@ -261,7 +265,7 @@ namespace CollectionviewDemo.ViewModels
                             AllProducts.Add(x);
                     }
                 }
-                else if (val == "M Lawn")
+                else if (val == "Men's Lawn" || val == "M Lawn")
                 {
                     var dataObj = await repo.GetAllProductsAsyc(int.MaxValue);
 
@@ -272,7 +276,7 @@ namespace CollectionviewDemo.ViewModels
                             AllProducts.Add(x);
                     }
                 }
-                else if (val == "M Stitched")
+                else if (val == "Men's Stitched Outfit" || val == "M Stitched")
                 {
                     var dataObj = await repo.GetAllProductsAsyc(int.MaxValue);
 
@@ -283,7 +287,7 @@ namespace CollectionviewDemo.ViewModels
                             AllProducts.Add(x);
                     }
                 }
-                else if (val == "W Stitched")
+                else if (val == "Women's Stitched Outfit" || val == "W Stitched")
                 {
                     var dataObj = await repo.GetAllProductsAsyc(int.MaxValue);
 

@@ -38,11 +38,13 @@ namespace CollectionviewDemo.Views
             customNavigationBar.CustomSegmented.ItemsSource = NavCollection;
         }
 
+        EventHandler<Syncfusion.XForms.Buttons.SelectionChangedEventArgs> segmentSelectionChanged;
+
         protected override void OnAppearing()
         {
-            // The handler is added on every appearance, so a page that appears twice runs each tab
-            // change more than once.
-            customNavigationBar.CustomSegmented.SelectionChanged += async (sender, e) =>
+            // The handler is added on every appearance and removed when the page disappears, so
+            // each tab change runs once.
+            customNavigationBar.CustomSegmented.SelectionChanged += segmentSelectionChanged = async (sender, e) =>
             {
                 // The short delay lets the segment control finish its own selection update before
                 // the grid and title change.
@@ -83,6 +85,11 @@ namespace CollectionviewDemo.Views
                 viewModel.ChangeNav(customNavigationBar.TitleLabel.Text);
 
             };
+        }
+
+        protected override void OnDisappearing()
+        {
+            customNavigationBar.CustomSegmented.SelectionChanged -= segmentSelectionChanged;
         }
 
         private void SearchTextChanged(object sender, TextChangedEventArgs e)
