@@ -26,12 +26,13 @@ namespace CollectionviewDemo.Tests
             Assert.Equal(104, header.HeightRequest);
             Assert.True(bar.IsVisible);
 
+            // The platform lays the header out at the height it asks for.
             Driver.Run(() =>
             {
-                header.Layout(new Rectangle(0, 0, 360, 109));
+                header.Layout(new Rectangle(0, 0, 360, header.HeightRequest));
                 menu.SendClicked();
             });
-            Assert.Equal(46, header.HeightRequest);
+            Assert.Equal(51, header.HeightRequest);
             Assert.False(bar.IsVisible);
         }
 

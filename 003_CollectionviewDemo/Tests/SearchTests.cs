@@ -33,10 +33,15 @@ namespace CollectionviewDemo.Tests
         [Fact]
         public void The_return_key_shows_the_products_whose_names_contain_the_text_in_any_case()
         {
+            Driver.Run(_search.SendCompleted);
+            Assert.Equal(26, Names().Length);
+
             Driver.Run(() => _search.Text = "black");
             Driver.Run(_search.SendCompleted);
 
             Assert.Equal(new[] { "BLACK GUL RUBIA LAWN FABRIC", "Black Fashion Jacket", "Black Fashion Jacket" }, Names());
+            // The results are all there is: paging stays off while they are shown.
+            Assert.Equal(-1, _products.RemainingItemsThreshold);
         }
 
         [Fact]

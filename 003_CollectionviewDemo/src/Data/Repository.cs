@@ -15,7 +15,6 @@ namespace CollectionviewDemo.Data
     public class Repository : IRepository
     {
         Database db;
-        ObservableCollection<AllProductModel> Collection;
         public Repository()
         {
             db = new Database();
@@ -80,9 +79,9 @@ namespace CollectionviewDemo.Data
         {
             return await Task.Run(() =>
             {
-                // The Collection field is replaced on each call, so it holds only the latest page
-                // or search source.
-                Collection = new ObservableCollection<AllProductModel>(db.GETCollection().Skip(count).Take(8).ToList());
+                // Each call builds its own collection, so calls running at the same time never
+                // share one.
+                var Collection = new ObservableCollection<AllProductModel>(db.GETCollection().Skip(count).Take(8).ToList());
                 return Collection;
             });
         }
@@ -90,11 +89,11 @@ namespace CollectionviewDemo.Data
         {
             var localCollection = new ObservableCollection<AllProductModel>();
             // Both sides are lowercased, so "Shirt" matches a search for "shi". A null searchText
-            // throws here, before any task starts.
-            var search = searchText.ToLower();
+            // (an untouched box) is taken as empty.
+            var search = (searchText ?? "").ToLower();
             return await Task.Run(() =>
             {
-                Collection = db.GETCollection();
+                var Collection = db.GETCollection();
                 // Products whose Name is null make this filter throw.
                 localCollection = new ObservableCollection<AllProductModel>(Collection.Where(m => m.Name.ToLower().Contains(search)).ToList());
                 return localCollection;
@@ -104,10 +103,10 @@ namespace CollectionviewDemo.Data
         {
             var localCollection = new ObservableCollection<AllProductModel>();
             List<string> names=new List<string>();
-            var search = searchText.ToLower();
+            var search = (searchText ?? "").ToLower();
             return await Task.Run(() =>
             {
-                Collection = db.GETCollection();
+                var Collection = db.GETCollection();
                 // Only the first five matches in collection order are kept. An empty search text
                 // matches every name.
                 localCollection = new ObservableCollection<AllProductModel>(Collection.Where(m => m.Name.ToLower().Contains(search)).ToList().Take(5).ToList());

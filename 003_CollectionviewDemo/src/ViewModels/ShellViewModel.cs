@@ -94,7 +94,8 @@ namespace CollectionviewDemo.ViewModels
         }
         /// <summary>
         /// Set to 1 at start, so the next batch is requested when one item is left unseen. It
-        /// becomes -1 once a fetch returns no items, which turns the threshold off so paging stops.
+        /// becomes -1 once a fetch returns no items or search results are shown, which turns the
+        /// threshold off so paging stops.
         /// </summary>
         public int _itemTreshold;
         public int ItemTreshold
@@ -188,7 +189,8 @@ namespace CollectionviewDemo.ViewModels
         }
         /// <summary>
         /// Replaces the list with the results for SearchText. It clears both before and after the
-        /// await, so items added by paging during the fetch are dropped.
+        /// await, so items added by paging during the fetch are dropped. The results are all there
+        /// is, so paging stays off until the first page is shown again.
         /// </summary>
         public async void  SearchQuery()
         {
@@ -203,6 +205,8 @@ namespace CollectionviewDemo.ViewModels
                 {
                     AllProducts.Add(item);
                 }
+
+                ItemTreshold = -1;
             }
         }
         public async void ItemsTresholdReached() {

@@ -63,13 +63,14 @@ namespace CollectionviewDemo.Views
                 border.HeightRequest = img.HeightRequest - ((img.HeightRequest / 100) * 30.8);
             }
         }
+        readonly Random rand = new Random();
         /// <summary>
-        /// Returns one of the hex strings below, picked by a fresh Random on each call.
+        /// Returns one of the hex strings below, picked by one Random for the page, so cards sized
+        /// at the same moment still get different colours.
         /// </summary>
         private string GetColor()
         {
-            Random rand = new Random();
-            int rn = rand.Next(0, 11);
+            int rn = rand.Next(0, 12);
             var colorstest = new string[] { "#C2D2CA", "#F6E2A5", "#B2B8A3", "#D2C3A8", "#E9DAD5", "#DEB774", "#444C57", "#A4937D", "#686763", "#8B2829", "#524B59", "#4A4B4C" };
             return colorstest[rn];
         }
@@ -121,20 +122,21 @@ namespace CollectionviewDemo.Views
                 if (height == 51)
                 {
                     // This expands the header from 51 by 53 units over 250 ms, with a 16 ms frame
-                    // step.
+                    // step, to the 104 that the check below collapses from.
                     Header.Animate("collapsed", new Action<double>(x =>
                     {
                         Header.HeightRequest = x * 53 + height;
                     }), 16, 250, Easing.SpringOut);
                     BottomNav.IsVisible = true;
                 }
-                if (height == 109)
+                if (height == 104)
                 {
 
-                    // This shrinks the header from 109 by 63 units with the default timing.
+                    // This shrinks the header from 104 by 53 units, back to 51, with the default
+                    // timing.
                     Header.Animate("Expanded", new Action<double>(x =>
                     {
-                        Header.HeightRequest = height - 63 * x;
+                        Header.HeightRequest = height - 53 * x;
                     }));
                     BottomNav.IsVisible = false;
 
