@@ -220,14 +220,14 @@ namespace CollectionviewDemo.ViewModels
                 
                     // The offset is the number of items already shown; for example, with 20 shown,
                     // the fetch starts at the 21st item.
-                    var item = await repository.GetAllProductsAsyc(AllProducts.Count);
-                    if (item.Count == 0)
+                    var items = await repository.GetAllProductsAsyc(AllProducts.Count);
+                    if (items.Count == 0)
                         ItemTreshold = -1;
                     else
                     {
-                        foreach (var items in item)
+                        foreach (var item in items)
                         {
-                            AllProducts.Add(items);
+                            AllProducts.Add(item);
                         }
                     }
             }
