@@ -10,9 +10,9 @@ namespace CollectionviewDemo.Data
     {
        
         /// <summary>
-        /// count is how many products to skip; each page holds at most eight.
+        /// offset is how many products to skip; each page holds at most eight.
         /// </summary>
-        Task<ObservableCollection<AllProductModel>> GetAllProductsAsyc(int count);
+        Task<ObservableCollection<AllProductModel>> GetAllProductsAsyc(int offset);
         /// <summary>
         /// Returns up to five product names containing searchText, ignoring case.
         /// </summary>

@@ -72,16 +72,16 @@ namespace CollectionviewDemo.Data
             });
         }
         /// <summary>
-        /// count is the number of products to skip, so paging goes 0, 8, 16, and so on. Past the
+        /// offset is the number of products to skip, so paging goes 0, 8, 16, and so on. Past the
         /// end the result is an empty collection.
         /// </summary>
-        public async Task<ObservableCollection<AllProductModel>> GetAllProductsAsyc(int count)
+        public async Task<ObservableCollection<AllProductModel>> GetAllProductsAsyc(int offset)
         {
             return await Task.Run(() =>
             {
                 // Each call builds its own collection, so calls running at the same time never
                 // share one.
-                var Collection = new ObservableCollection<AllProductModel>(db.GETCollection().Skip(count).Take(8).ToList());
+                var Collection = new ObservableCollection<AllProductModel>(db.GETCollection().Skip(offset).Take(8).ToList());
                 return Collection;
             });
         }
