@@ -25,8 +25,7 @@ namespace CollectionviewDemo.Data
                 
                 // Copying into a new list means callers can change the result without touching
                 // what Database returned.
-                List<string> MajorNavCatagories = new List<string>(db.GetMajorNavCatagories());
-                return MajorNavCatagories;
+                return new List<string>(db.GetMajorNavCatagories());
             });
         }
 
@@ -34,16 +33,14 @@ namespace CollectionviewDemo.Data
         {
             return await Task.Run(() => {
                 
-                List<string> MajorClothCatagory = new List<string>(db.GetMajorClothCatagories());
-                return MajorClothCatagory;
+                return new List<string>(db.GetMajorClothCatagories());
             });
         }
 
         public async Task<List<string>> GetWomenClothNavCatagories()
         {
             return await Task.Run(() => {
-                    List<string> WomenClothCatagory = new List<string>(db.GetWomenClothNavCatagories());
-                return WomenClothCatagory;
+                return new List<string>(db.GetWomenClothNavCatagories());
             });
         }
 
@@ -51,24 +48,21 @@ namespace CollectionviewDemo.Data
         {
             return await Task.Run(() => {
                 
-                List<string> MenClothCatagory = new List<string>(db.GetMenClothNavCatagories());
-                return MenClothCatagory;
+                return new List<string>(db.GetMenClothNavCatagories());
             });
         }
         public async Task<List<string>> GetMenStitchedNavCatagories()
         {
             return await Task.Run(() => {
                 
-                List<string> MenStitchedNavCatagories = new List<string>(db.GetMenStitchedNavCatagories());
-                return MenStitchedNavCatagories;
+                return new List<string>(db.GetMenStitchedNavCatagories());
             });
         }
         public async Task<List<string>> GetWomenStitchedNavCatagories()
         {
             return await Task.Run(() => {
                 
-                List<string> WomenStitchedNavCatagories = new List<string>(db.GetWomenStitchedNavCatagories());
-                return WomenStitchedNavCatagories;
+                return new List<string>(db.GetWomenStitchedNavCatagories());
             });
         }
         /// <summary>
@@ -81,13 +75,11 @@ namespace CollectionviewDemo.Data
             {
                 // Each call builds its own collection, so calls running at the same time never
                 // share one.
-                var Collection = new ObservableCollection<AllProductModel>(db.GETCollection().Skip(offset).Take(8).ToList());
-                return Collection;
+                return new ObservableCollection<AllProductModel>(db.GETCollection().Skip(offset).Take(8).ToList());
             });
         }
         public async Task<ObservableCollection<AllProductModel>> GetSearchedResult(string searchText)
         {
-            var localCollection = new ObservableCollection<AllProductModel>();
             // Both sides are lowercased, so "Shirt" matches a search for "shi". A null searchText
             // (an untouched box) is taken as empty.
             var search = (searchText ?? "").ToLower();
@@ -95,13 +87,11 @@ namespace CollectionviewDemo.Data
             {
                 var Collection = db.GETCollection();
                 // Products whose Name is null make this filter throw.
-                localCollection = new ObservableCollection<AllProductModel>(Collection.Where(m => m.Name.ToLower().Contains(search)).ToList());
-                return localCollection;
+                return new ObservableCollection<AllProductModel>(Collection.Where(m => m.Name.ToLower().Contains(search)).ToList());
             });
         }
          public async Task<List<string>> GetSearchSuggestions(string searchText)
         {
-            var localCollection = new ObservableCollection<AllProductModel>();
             List<string> names=new List<string>();
             var search = (searchText ?? "").ToLower();
             return await Task.Run(() =>
@@ -109,7 +99,7 @@ namespace CollectionviewDemo.Data
                 var Collection = db.GETCollection();
                 // Only the first five matches in collection order are kept. An empty search text
                 // matches every name.
-                localCollection = new ObservableCollection<AllProductModel>(Collection.Where(m => m.Name.ToLower().Contains(search)).ToList().Take(5).ToList());
+                var localCollection = new ObservableCollection<AllProductModel>(Collection.Where(m => m.Name.ToLower().Contains(search)).ToList().Take(5).ToList());
                 foreach (var e in localCollection)
                 {
                     names.Add(e.Name);
