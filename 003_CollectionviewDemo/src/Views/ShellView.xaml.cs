@@ -123,10 +123,10 @@ namespace CollectionviewDemo.Views
                 {
                     // This expands the header from 51 by 53 units over 250 ms, with a 16 ms frame
                     // step, to the 104 that the check below collapses from.
-                    Header.Animate("collapsed", new Action<double>(x =>
+                    Header.Animate("collapsed", x =>
                     {
                         Header.HeightRequest = x * 53 + height;
-                    }), 16, 250, Easing.SpringOut);
+                    }, 16, 250, Easing.SpringOut);
                     BottomNav.IsVisible = true;
                 }
                 if (height == 104)
@@ -134,10 +134,10 @@ namespace CollectionviewDemo.Views
 
                     // This shrinks the header from 104 by 53 units, back to 51, with the default
                     // timing.
-                    Header.Animate("Expanded", new Action<double>(x =>
+                    Header.Animate("Expanded", x =>
                     {
                         Header.HeightRequest = height - 53 * x;
-                    }));
+                    });
                     BottomNav.IsVisible = false;
 
                 }
