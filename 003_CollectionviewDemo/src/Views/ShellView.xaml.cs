@@ -71,8 +71,8 @@ namespace CollectionviewDemo.Views
         private string GetColor()
         {
             int rn = rand.Next(0, 12);
-            var colorstest = new string[] { "#C2D2CA", "#F6E2A5", "#B2B8A3", "#D2C3A8", "#E9DAD5", "#DEB774", "#444C57", "#A4937D", "#686763", "#8B2829", "#524B59", "#4A4B4C" };
-            return colorstest[rn];
+            var colors = new string[] { "#C2D2CA", "#F6E2A5", "#B2B8A3", "#D2C3A8", "#E9DAD5", "#DEB774", "#444C57", "#A4937D", "#686763", "#8B2829", "#524B59", "#4A4B4C" };
+            return colors[rn];
         }
         private void SearchSelectionChanged(object sender, Syncfusion.SfAutoComplete.XForms.SelectionChangedEventArgs e)
         {
