@@ -86,7 +86,7 @@ namespace CollectionviewDemo.Data
 
             var dataObj = database.GETCollection();
 
-            List<string> list = new List<string>(); ;
+            List<string> list = new List<string>();
             foreach (var x in dataObj)
             {
                 // Duplicate titles are returned once per matching product.
