@@ -184,12 +184,12 @@ namespace CollectionviewDemo.ViewModels
             // source has more than is shown; for example, with 20 shown and a threshold of 10,
             // Take(11) returns 11, so nothing is added. A category or search shows other products
             // than the start of the list, so nothing is added to it.
-            var x = await repo.GetAllProductsAsyc(ItemTreshold + 1);
+            var products = await repo.GetAllProductsAsyc(ItemTreshold + 1);
 
-            if (x.Count > AllProducts.Count
-                && x.Take(AllProducts.Count).Select(p => p.ImageUrl).SequenceEqual(AllProducts.Select(p => p.ImageUrl)))
+            if (products.Count > AllProducts.Count
+                && products.Take(AllProducts.Count).Select(p => p.ImageUrl).SequenceEqual(AllProducts.Select(p => p.ImageUrl)))
             {
-                AllProducts.Add(x.Last());
+                AllProducts.Add(products.Last());
             }
 
             IsBusy = false;
