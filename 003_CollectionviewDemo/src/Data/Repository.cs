@@ -99,8 +99,7 @@ namespace CollectionviewDemo.Data
                 var Collection = db.GETCollection();
                 // Only the first five matches in collection order are kept. An empty search text
                 // matches every name.
-                var localCollection = new ObservableCollection<AllProductModel>(Collection.Where(m => m.Name.ToLower().Contains(search)).ToList().Take(5).ToList());
-                foreach (var e in localCollection)
+                foreach (var e in Collection.Where(m => m.Name.ToLower().Contains(search)).Take(5))
                 {
                     names.Add(e.Name);
                 }
